@@ -43,5 +43,18 @@ namespace torneTec.Common.xDeskControlsSvr
          Finalize();
          GC.SuppressFinalize(this);
       }
+
+      /// <summary>
+      /// Undoes Init: unadvises each sink helper and lets the connection point go.
+      /// </summary>
+      public void Finalize()
+      {
+         if (m_ConnectionPoint == null)
+            return;
+         foreach (_ISpecifyPropertyPagesEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+         Marshal.ReleaseComObject(m_ConnectionPoint);
+         m_ConnectionPoint = null;
+      }
     }
 }
