@@ -20,17 +20,17 @@ namespace torneTec.Common.xDeskControlsSvr
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void AddVariableDescription([MarshalAs(UnmanagedType.Interface)]VariableDescription Descpription, bool bNeedHierarchy, bool bNeedCompleteVarListInRoot, bool bNeedCompleteVarListInBlockgroup);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void GetVariableDescription([MarshalAs(UnmanagedType.Interface)]ref VariableDescription Descpriptions, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index);
+		public virtual extern void GetVariableDescription([MarshalAs(UnmanagedType.Interface), In, Out]ref VariableDescription Descpriptions, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void GetNumberOfVariableDescriptions(ref int Count);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void SetSelectedVariable([MarshalAs(UnmanagedType.Interface)]IVDVariable Variable);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void GetSelectedVariable([MarshalAs(UnmanagedType.Interface)] ref IVDVariable Variable);
+		public virtual extern void GetSelectedVariable([MarshalAs(UnmanagedType.Interface), In, Out]ref IVDVariable Variable);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void SetSelectedVariables([MarshalAs(UnmanagedType.Interface)]DataTypes.IUnknowns Variables);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void GetSelectedVariables([MarshalAs(UnmanagedType.Interface)]ref DataTypes.IUnknowns Variables);
+		public virtual extern void GetSelectedVariables([MarshalAs(UnmanagedType.Interface), In, Out]ref DataTypes.IUnknowns Variables);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void SetKeyboardManager([MarshalAs(UnmanagedType.Interface), In]torneTec.Common.Keyboard.IKeyboardManager KeyboardManager, [MarshalAs(UnmanagedType.Interface), In]torneTec.Common.Keyboard.IKeyboardContext ListCtrlContext, [MarshalAs(UnmanagedType.Interface), In]torneTec.Common.Keyboard.IKeyboardContext ChoiceListCtrlContext, [MarshalAs(UnmanagedType.Interface), In]torneTec.Common.Keyboard.IKeyboardContext TreeCtrlContext, [MarshalAs(UnmanagedType.Interface), In]torneTec.Common.Keyboard.IKeyboardContext ReservedContext1);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
