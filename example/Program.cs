@@ -70,6 +70,15 @@ namespace torneTec.Common.xDeskControlsSvr.Example
          PropObject.SetExtendedFilter(new Filter("Analog only"), "Analog");
          PropObject.GetExtendedFilter(out ExtendedFilter, ref Name);
          Console.WriteLine("Filter: {0}, named {1}", ExtendedFilter, Name);
+
+         Variable Speed = new Variable("Speed", "Drive1", 1), Torque = new Variable("Torque", "Drive2", 0);
+         SortVariableByDevice ByDevice = new SortVariableByDevice();
+         Console.WriteLine("By device, ascending: " + ByDevice.Sort(Speed, Torque));
+         ByDevice.SortDirection = VDSortDirection.Descending;
+         Console.WriteLine("By device, descending: " + ByDevice.Sort(Speed, Torque));
+         IDSSortVariableByFlag ByFlag = (IDSSortVariableByFlag)new SortVariableByFlagClass();
+         ByFlag.Flags = 1;
+         Console.WriteLine("By flag 1: " + ByFlag.Sort(Speed, Torque));
       }
    }
 }
