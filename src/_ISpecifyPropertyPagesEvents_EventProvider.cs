@@ -21,12 +21,10 @@ namespace torneTec.Common.xDeskControlsSvr
 		/// </summary>
 		private void Init()
 		{
-         IConnectionPoint pConnectionPoint = null;
          // Interface id of the event interface, passed by ref to FindConnectionPoint.
          Guid UCGUID_ISpecifyPropertyPagesEvents = new Guid( new byte[]{ 0x85, 0xEB, 0xA8, 0x29, 0x2E, 0x6A, 0x66, 0x46, 0xAF, 0x96, 0x78, 0x5B, 0xA4, 0x5E, 0xA1, 0x10} );
 
-			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref UCGUID_ISpecifyPropertyPagesEvents, out pConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) pConnectionPoint;
+			((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref UCGUID_ISpecifyPropertyPagesEvents, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
