@@ -45,10 +45,10 @@ namespace torneTec.Common.xDeskControlsSvr.Example
          Console.WriteLine("Descriptions: " + Count);
          for (int Index = 0; Index < Count; Index++)
          {
-            VariableDescription Descpription = null;
+            VariableDescription DescriptionBack = null;
             bool bHierarchy = false, bInRoot = false, bInBlockgroup = false;
-            PropObject.GetVariableDescription(ref Descpription, ref bHierarchy, ref bInRoot, ref bInBlockgroup, Index);
-            Console.WriteLine("  {0}: hierarchy {1}, list in root {2}, in block group {3}", Descpription, bHierarchy, bInRoot, bInBlockgroup);
+            PropObject.GetVariableDescription(ref DescriptionBack, ref bHierarchy, ref bInRoot, ref bInBlockgroup, Index);
+            Console.WriteLine("  {0}: hierarchy {1}, list in root {2}, in block group {3}", DescriptionBack, bHierarchy, bInRoot, bInBlockgroup);
          }
 
          IVDVariable Selected = null;

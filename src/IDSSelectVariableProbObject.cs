@@ -13,9 +13,9 @@ namespace torneTec.Common.xDeskControlsSvr
    public interface IDSSelectVariableProbObject
    {
       [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-      void AddVariableDescription([MarshalAs(UnmanagedType.Interface)]VariableDescription Descpription, bool bNeedHierarchy, bool bNeedCompleteVarListInRoot, bool bNeedCompleteVarListInBlockgroup);
+      void AddVariableDescription([MarshalAs(UnmanagedType.Interface)]VariableDescription Description, bool bNeedHierarchy, bool bNeedCompleteVarListInRoot, bool bNeedCompleteVarListInBlockgroup);
       [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-      void GetVariableDescription([MarshalAs(UnmanagedType.Interface), In, Out]ref VariableDescription Descpriptions, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index);
+      void GetVariableDescription([MarshalAs(UnmanagedType.Interface), In, Out]ref VariableDescription Description, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index);
       [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
       void GetNumberOfVariableDescriptions(ref int Count);
       [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -18,9 +18,9 @@ namespace torneTec.Common.xDeskControlsSvr
 		/// object.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void AddVariableDescription([MarshalAs(UnmanagedType.Interface)]VariableDescription Descpription, bool bNeedHierarchy, bool bNeedCompleteVarListInRoot, bool bNeedCompleteVarListInBlockgroup);
+		public virtual extern void AddVariableDescription([MarshalAs(UnmanagedType.Interface)]VariableDescription Description, bool bNeedHierarchy, bool bNeedCompleteVarListInRoot, bool bNeedCompleteVarListInBlockgroup);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void GetVariableDescription([MarshalAs(UnmanagedType.Interface), In, Out]ref VariableDescription Descpriptions, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index);
+		public virtual extern void GetVariableDescription([MarshalAs(UnmanagedType.Interface), In, Out]ref VariableDescription Description, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void GetNumberOfVariableDescriptions(ref int Count);
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

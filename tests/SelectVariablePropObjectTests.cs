@@ -25,14 +25,14 @@ namespace torneTec.Common.xDeskControlsSvr.Tests
          m_PropObject.AddVariableDescription(new Description("Inputs"), true, true, true);
          m_PropObject.AddVariableDescription(Outputs, false, true, false);
          int Count = 0;
-         VariableDescription Descpription = null;
+         VariableDescription DescriptionBack = null;
          bool bHierarchy = true, bInRoot = false, bInBlockgroup = true;
          m_PropObject.GetNumberOfVariableDescriptions(ref Count);
-         m_PropObject.GetVariableDescription(ref Descpription, ref bHierarchy, ref bInRoot, ref bInBlockgroup, 1);
+         m_PropObject.GetVariableDescription(ref DescriptionBack, ref bHierarchy, ref bInRoot, ref bInBlockgroup, 1);
          Assert.Equal(2, Count);
-         Assert.Same(Outputs, Descpription);
+         Assert.Same(Outputs, DescriptionBack);
          Assert.Equal(new[] { false, true, false }, new[] { bHierarchy, bInRoot, bInBlockgroup });
-         Assert.Throws<ArgumentOutOfRangeException>(() => m_PropObject.GetVariableDescription(ref Descpription, ref bHierarchy, ref bInRoot, ref bInBlockgroup, 2));
+         Assert.Throws<ArgumentOutOfRangeException>(() => m_PropObject.GetVariableDescription(ref DescriptionBack, ref bHierarchy, ref bInRoot, ref bInBlockgroup, 2));
       }
 
       [Fact]

@@ -22,16 +22,16 @@ namespace torneTec.Common.xDeskControlsSvr.Server
       private IVDFilter m_Filter;
       private string m_FilterName;
 
-      public void AddVariableDescription(VariableDescription Descpription, bool bNeedHierarchy, bool bNeedCompleteVarListInRoot, bool bNeedCompleteVarListInBlockgroup)
+      public void AddVariableDescription(VariableDescription Description, bool bNeedHierarchy, bool bNeedCompleteVarListInRoot, bool bNeedCompleteVarListInBlockgroup)
       {
-         m_Descriptions.Add(Descpription);
+         m_Descriptions.Add(Description);
          m_DescriptionFlags.Add(new bool[] { bNeedHierarchy, bNeedCompleteVarListInRoot, bNeedCompleteVarListInBlockgroup });
       }
 
-      public void GetVariableDescription(ref VariableDescription Descpriptions, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index)
+      public void GetVariableDescription(ref VariableDescription Description, ref bool pbNeedHierarchy, ref bool pbNeedCompleteVarListInRoot, ref bool pbNeedCompleteVarListInBlockgroup, int Index)
       {
          // An index out of range throws ArgumentOutOfRangeException.
-         Descpriptions = m_Descriptions[Index];
+         Description = m_Descriptions[Index];
          pbNeedHierarchy = m_DescriptionFlags[Index][0];
          pbNeedCompleteVarListInRoot = m_DescriptionFlags[Index][1];
          pbNeedCompleteVarListInBlockgroup = m_DescriptionFlags[Index][2];
